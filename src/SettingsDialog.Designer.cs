@@ -43,8 +43,8 @@ namespace HipEye
 			this.tbDevice3Name = new System.Windows.Forms.TextBox();
 			this.tbDevice2Name = new System.Windows.Forms.TextBox();
 			this.tbDevice1Name = new System.Windows.Forms.TextBox();
-			this.label1 = new System.Windows.Forms.Label();
-			this.labelHttp1 = new System.Windows.Forms.Label();
+			this.lblName = new System.Windows.Forms.Label();
+			this.lblAddress = new System.Windows.Forms.Label();
 			this.lblDevice3Addr = new System.Windows.Forms.Label();
 			this.tbDevice3Addr = new System.Windows.Forms.TextBox();
 			this.lblDevice2Addr = new System.Windows.Forms.Label();
@@ -137,8 +137,8 @@ namespace HipEye
 			this.gbRemoteHelios.Controls.Add(this.tbDevice3Name);
 			this.gbRemoteHelios.Controls.Add(this.tbDevice2Name);
 			this.gbRemoteHelios.Controls.Add(this.tbDevice1Name);
-			this.gbRemoteHelios.Controls.Add(this.label1);
-			this.gbRemoteHelios.Controls.Add(this.labelHttp1);
+			this.gbRemoteHelios.Controls.Add(this.lblName);
+			this.gbRemoteHelios.Controls.Add(this.lblAddress);
 			this.gbRemoteHelios.Controls.Add(this.lblDevice3Addr);
 			this.gbRemoteHelios.Controls.Add(this.tbDevice3Addr);
 			this.gbRemoteHelios.Controls.Add(this.lblDevice2Addr);
@@ -215,23 +215,23 @@ namespace HipEye
 			this.tbDevice1Name.Size = new System.Drawing.Size(113, 20);
 			this.tbDevice1Name.TabIndex = 7;
 			// 
-			// label1
+			// lblName
 			// 
-			this.label1.AutoSize = true;
-			this.label1.Location = new System.Drawing.Point(252, 16);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(38, 13);
-			this.label1.TabIndex = 6;
-			this.label1.Text = "Name:";
+			this.lblName.AutoSize = true;
+			this.lblName.Location = new System.Drawing.Point(252, 16);
+			this.lblName.Name = "lblName";
+			this.lblName.Size = new System.Drawing.Size(38, 13);
+			this.lblName.TabIndex = 6;
+			this.lblName.Text = "Name:";
 			// 
-			// labelHttp1
+			// lblAddress
 			// 
-			this.labelHttp1.AutoSize = true;
-			this.labelHttp1.Location = new System.Drawing.Point(114, 16);
-			this.labelHttp1.Name = "labelHttp1";
-			this.labelHttp1.Size = new System.Drawing.Size(48, 13);
-			this.labelHttp1.TabIndex = 6;
-			this.labelHttp1.Text = "Address:";
+			this.lblAddress.AutoSize = true;
+			this.lblAddress.Location = new System.Drawing.Point(114, 16);
+			this.lblAddress.Name = "lblAddress";
+			this.lblAddress.Size = new System.Drawing.Size(48, 13);
+			this.lblAddress.TabIndex = 6;
+			this.lblAddress.Text = "Address:";
 			// 
 			// lblDevice3Addr
 			// 
@@ -438,11 +438,11 @@ namespace HipEye
 		private System.Windows.Forms.ComboBox cbZoomLevel;
 		private System.Windows.Forms.ComboBox cbFramerate;
 		private System.Windows.Forms.ComboBox cbResolution;
-		private System.Windows.Forms.Label labelHttp1;
+		private System.Windows.Forms.Label lblAddress;
 		private System.Windows.Forms.TextBox tbDevice3Name;
 		private System.Windows.Forms.TextBox tbDevice2Name;
 		private System.Windows.Forms.TextBox tbDevice1Name;
-		private System.Windows.Forms.Label label1;
+		private System.Windows.Forms.Label lblName;
 		private System.Windows.Forms.ErrorProvider errorProvider1;
 		private System.Windows.Forms.Button btnDevice3Select;
 		private System.Windows.Forms.Button btnDevice2Select;
