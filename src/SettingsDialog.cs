@@ -80,9 +80,7 @@ namespace HipEye
 		void btnDeviceSelect_Click(object sender, EventArgs e)
 		{
 			using (NetScanDialog dialog = new NetScanDialog()) {
-				DialogResult dr = dialog.ShowDialog();
-				
-				if (dr == DialogResult.OK) {
+				if (dialog.ShowDialog() == DialogResult.OK) {
 					DeviceInfo device = dialog.SelectedDevice;
 					
 					if (device != null) {
